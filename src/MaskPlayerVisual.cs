@@ -7,7 +7,7 @@ using UI.Dialogue;
 using UnityEngine;
 using Random = System.Random;
 
-public class MaskPlayerVisual : MonoBehaviour
+public partial class MaskPlayerVisual : MonoBehaviour
 {
     [SerializeField] private MaskConfig maskConfig;
     [SerializeField] private PlayerAnimator pAnim;

@@ -1,0 +1,7 @@
+namespace UI.Dialogue
+{
+    public class Character
+    {
+        public enum Mask { None, Happy, Sad }
+    }
+}
