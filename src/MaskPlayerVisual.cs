@@ -41,11 +41,11 @@ public partial class MaskPlayerVisual : MonoBehaviour
         var maskID = (int)currentMask;
         // The sprite swaps only after the shrink, while it is at zero scale, so the change stays
         // hidden.
-        s.AppendCallback(OpenPlayerEye);
+        s.AppendCallback(SwapSprite);
         s.Append(spriteRenderer.transform.DOScale(Vector3.one, .2f)
             .SetEase(Ease.OutBounce));
         
-        void OpenPlayerEye()
+        void SwapSprite()
         {
             spriteRenderer.sprite = maskConfig.maskSpriteConfigs[maskID].playerSprite;
         }
